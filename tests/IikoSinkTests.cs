@@ -14,13 +14,14 @@ public class IikoSinkTests
         Console.SetOut(output);
         using (var log = new LoggerConfiguration().MinimumLevel.Debug().WriteTo.IikoSink(new CultureInfo("ru-RU")).CreateLogger())
         {
+            log.Fatal(new Exception("halt"), "Fatal");
             log.Error(new Exception("boom"), "Failed {Value}", 1.5);
             log.Error("Error");
             log.Information("Info");
             log.Debug("Debug");
         }
         Assert.Equal(
-            new[] { "ERROR Failed 1,5 System.Exception: boom", "ERROR Error", "INFO Info", "WARN Debug" },
+            new[] { "ERROR Fatal System.Exception: halt", "ERROR Failed 1,5 System.Exception: boom", "ERROR Error", "INFO Info", "DEBUG Debug" },
             output.ToString().Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries));
     }
 }

@@ -17,13 +17,13 @@ namespace Plugin.Extension.LogEventSinks
         public void Emit(LogEvent logEvent)
         {
             var message = logEvent.RenderMessage(_formatProvider);
-            if (logEvent.Level == LogEventLevel.Error && logEvent.Exception != null)
+            if (logEvent.Level >= LogEventLevel.Error && logEvent.Exception != null)
             {
                 PluginContext.Log.Error(message, logEvent.Exception);
                 return;
             }
 
-            if (logEvent.Level == LogEventLevel.Error)
+            if (logEvent.Level >= LogEventLevel.Error)
             {
                 PluginContext.Log.Error(message);
                 return;
@@ -32,6 +32,12 @@ namespace Plugin.Extension.LogEventSinks
             if (logEvent.Level == LogEventLevel.Information)
             {
                 PluginContext.Log.Info(message);
+                return;
+            }
+
+            if (logEvent.Level < LogEventLevel.Information)
+            {
+                PluginContext.Log.Debug(message);
                 return;
             }
 
