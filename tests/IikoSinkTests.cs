@@ -18,10 +18,11 @@ public class IikoSinkTests
             log.Error(new Exception("boom"), "Failed {Value}", 1.5);
             log.Error("Error");
             log.Information("Info");
+            log.Warning("Warn");
             log.Debug("Debug");
         }
         Assert.Equal(
-            new[] { "ERROR Fatal System.Exception: halt", "ERROR Failed 1,5 System.Exception: boom", "ERROR Error", "INFO Info", "DEBUG Debug" },
+            new[] { "ERROR Fatal System.Exception: halt", "ERROR Failed 1,5 System.Exception: boom", "ERROR Error", "INFO Info", "WARN Warn", "DEBUG Debug" },
             output.ToString().Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries));
     }
 }
